@@ -1,0 +1,3 @@
+// Stands in for the click counter server.
+let count = 0;
+require('http').createServer((request, response) => response.end(String(++count))).listen(8931);
